@@ -33,7 +33,10 @@ namespace ShapesApp
             };
             circle.Paint += (sender, e) =>
             {
-                e.Graphics.FillEllipse(new SolidBrush(circle.BackColor), 0, 0, circle.Width, circle.Height);
+                using (SolidBrush brush = new SolidBrush(circle.BackColor))
+                {
+                    e.Graphics.FillEllipse(brush, 0, 0, circle.Width, circle.Height);
+                }
             };
             this.Controls.Add(circle);
 
@@ -51,7 +54,10 @@ namespace ShapesApp
                     new Point(0, triangle.Height),
                     new Point(triangle.Width, triangle.Height)
                 };
-                e.Graphics.FillPolygon(new SolidBrush(triangle.BackColor), points);
+                using (SolidBrush brush = new SolidBrush(triangle.BackColor))
+                {
+                    e.Graphics.FillPolygon(brush, points);
+                }
             };
             this.Controls.Add(triangle);
         }
